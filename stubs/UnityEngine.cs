@@ -1,0 +1,4 @@
+// A stand-in for the Unity engine.
+namespace UnityEngine
+{
+}
